@@ -13,11 +13,10 @@ Console.WriteLine($"bob / 1234 / a@b.com IsValid: {mended.IsValid}");
 
 // 2. Dapper parameters of the values that are set.
 var query = new ParametersClass { ID = 5, CustomerName = "Ann", Total = 12.5 };
-var all = query.GetFilledParameters();
+static string Show(Dapper.DynamicParameters p) => string.Join(", ", p.ParameterNames.Select(n => $"{n}={p.Get<object>(n)}"));
 Console.WriteLine();
-Console.WriteLine("No filter: " + string.Join(", ", all.ParameterNames.Select(n => $"{n}={all.Get<object>(n)}")));
-var some = query.GetFilledParameters(new[] { "ID", "Total", "DOB" });
-Console.WriteLine("ID, Total, DOB: " + string.Join(", ", some.ParameterNames.Select(n => $"{n}={some.Get<object>(n)}")));
+Console.WriteLine("No filter: " + Show(query.GetFilledParameters()));
+Console.WriteLine("ID, Total, DOB: " + Show(query.GetFilledParameters(new[] { "ID", "Total", "DOB" })));
 
 // 3. The web shop's Orders payload.
 const string json = @"{""Orders"":[
