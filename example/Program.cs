@@ -3,7 +3,7 @@ using Common;
 using Common.UserClasses;
 using Newtonsoft.Json;
 
-// 1. Validating a user as a bound form does.
+// Validating a user as a bound form does.
 var user = new User { UserName = "bob!", Password = "123", Email = "x" };
 Console.WriteLine($"UserName: {user[nameof(User.UserName)]}");
 Console.WriteLine($"Error:{Environment.NewLine}{user.Error}");
@@ -11,14 +11,14 @@ Console.WriteLine($"IsValid: {user.IsValid}");
 var mended = new User { UserName = "bob", Password = "1234", Email = "a@b.com" };
 Console.WriteLine($"bob / 1234 / a@b.com IsValid: {mended.IsValid}");
 
-// 2. Dapper parameters of the values that are set.
+// Dapper parameters of the values that are set.
 var query = new ParametersClass { ID = 5, CustomerName = "Ann", Total = 12.5 };
 static string Show(Dapper.DynamicParameters p) => string.Join(", ", p.ParameterNames.Select(n => $"{n}={p.Get<object>(n)}"));
 Console.WriteLine();
 Console.WriteLine("No filter: " + Show(query.GetFilledParameters()));
 Console.WriteLine("ID, Total, DOB: " + Show(query.GetFilledParameters(new[] { "ID", "Total", "DOB" })));
 
-// 3. The web shop's Orders payload.
+// The web shop's Orders payload.
 const string json = @"{""Orders"":[
   {""OrderID"":7,""OrderNo"":1,""CustomerID"":2,""customer"":{},""TotalAmount"":9.5,""Till"":""T1"",
    ""PaymentDetail"":[{""Amount"":""9.50"",""PaymentMethod"":{""PayID"":1,""PayMethod"":""Cash""},""Total"":9.5}],

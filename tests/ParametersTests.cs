@@ -4,7 +4,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 2: Dapper parameters built from the values that are set.
+    /// Dapper parameters built from the values that are set.
     /// </summary>
     public class ParametersTests
     {

@@ -11,7 +11,7 @@ using ProductRoot = Common.Web_Classes.Product_Classes.Rootobject;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 3 to 7: payloads read and written with Newtonsoft.Json, as the caller does.
+    /// Payloads read and written with Newtonsoft.Json, as the caller does.
     /// </summary>
     public class PayloadTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Job 1: entities validated through EntityValidator, as a bound form reads them.
+    /// Entities validated through EntityValidator, as a bound form reads them.
     /// </summary>
     public class ValidationTests
     {
